@@ -6,6 +6,362 @@ namespace MyHAND_GUI
 {
     public partial class FormGrasp : Form
     {
+        //grasp type sent with auto grasp and setup: Form1's GS_ values (1 cylindrical, 2 pinch,
+        //3 lateral, 4 spherical, 5 tripod); cylindrical is checked at start
+        private int graspType = 1;
+
+        public FormGrasp()
+        {
+            InitializeComponent();
+        }
+
+        private void radioCyl_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioCyl.Checked) graspType = 1;
+        }
+        private void radioPinch_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioPinch.Checked) graspType = 2;
+        }
+        private void radioLat_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioLat.Checked) graspType = 3;
+        }
+        private void radioSphere_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioSphere.Checked) graspType = 4;
+        }
+        private void radioTri_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioTri.Checked) graspType = 5;
+        }
+
+        private void buttonSetCylThumb_MouseDown(System.Object sender, System.EventArgs e)
+        {
+            //get rest (start) position
+            int rest;
+            try
+            {
+                rest = int.Parse(textSetCylThumbRest.Text);
+                //limit speed to +/-500 (safety; for protecting motors)
+                if (rest > 500) rest = 500;
+                if (rest < 0) rest = 0;
+                textSetCylThumbRest.Text = rest.ToString();
+                Program.graspCylRest[Program.CYL_THUMB] = rest;
+            }
+            catch(Exception err) { }          
+            //get secondary (end) position
+            int pos;
+            try
+            {
+                pos = int.Parse(textSetCylThumbPos.Text);
+                //limit speed to +/-500 (safety; for protecting motors)
+                if (pos > 500) pos = 500;
+                if (pos < 0) pos = 0;
+                textSetCylThumbPos.Text = pos.ToString();
+                Program.graspCylPos[Program.CYL_THUMB] = pos;
+            }
+            catch(Exception err) { }
+            //get holdoff time
+            int holdoff;
+            try
+            {
+                holdoff = int.Parse(textSetCylThumbHoldoff.Text);
+                //limit time to [0, 100] ms
+                if (holdoff > 100) holdoff = 100;
+                if (holdoff < 0) holdoff = 0;
+                textSetCylThumbHoldoff.Text = holdoff.ToString();
+                Program.graspCylHoldoff[Program.CYL_THUMB] = holdoff;
+            }
+            catch (Exception err) { }
+            Program.command = Program.SET_CYL_THUMB;
+     
+        }
+        private void buttonSetCylThumb_MouseUp(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.NONE;
+        }
+
+        private void buttonReadCylThumb_MouseDown(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.GET_CYL_THUMB;
+        }
+        private void buttonReadCylThumb_MouseUp(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.NONE;
+        }
+
+        private void buttonSetCylMiddle_MouseDown(System.Object sender, System.EventArgs e)
+        {
+            //get rest (start) position
+            int rest;
+            try
+            {
+                rest = int.Parse(textSetCylMiddleRest.Text);
+                //limit speed to +/-500 (safety; for protecting motors)
+                if (rest > 500) rest = 500;
+                if (rest < 0) rest = 0;
+                textSetCylMiddleRest.Text = rest.ToString();
+                Program.graspCylRest[Program.CYL_MIDDLE] = rest;
+            }
+            catch (Exception err) { }
+            //get secondary (end) position
+            int pos;
+            try
+            {
+                pos = int.Parse(textSetCylMiddlePos.Text);
+                //limit speed to +/-500 (safety; for protecting motors)
+                if (pos > 500) pos = 500;
+                if (pos < 0) pos = 0;
+                textSetCylMiddlePos.Text = pos.ToString();
+                Program.graspCylPos[Program.CYL_MIDDLE] = pos;
+            }
+            catch (Exception err) { }
+            //get holdoff time
+            int holdoff;            
+            try
+            {
+                holdoff = int.Parse(textSetCylMiddleHoldoff.Text);
+                //limit time to [0, 100] ms
+                if (holdoff > 100) holdoff = 100;
+                if (holdoff < 0) holdoff = 0;
+                textSetCylMiddleHoldoff.Text = holdoff.ToString();
+                Program.graspCylHoldoff[Program.CYL_MIDDLE] = holdoff;
+            }
+            catch (Exception err) { }
+            Program.command = Program.SET_CYL_MIDDLE;
+        }
+        private void buttonSetCylMiddle_MouseUp(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.NONE;
+        }
+
+        private void buttonReadCylMiddle_MouseDown(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.GET_CYL_MIDDLE;
+        }
+        private void buttonReadCylMiddle_MouseUp(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.NONE;
+        }
+
+        private void buttonSetCylIndex_MouseDown(System.Object sender, System.EventArgs e)
+        {
+            //get rest (start) position
+            int rest;
+            try
+            {
+                rest = int.Parse(textSetCylIndexRest.Text);
+                //limit speed to +/-500 (safety; for protecting motors)
+                if (rest > 500) rest = 500;
+                if (rest < -500) rest = -500;
+                textSetCylIndexRest.Text = rest.ToString();
+                Program.graspCylRest[Program.CYL_INDEX] = rest;
+            }
+            catch (Exception err) { }
+            //get secondary (end) position
+            int pos;
+            try
+            {
+                pos = int.Parse(textSetCylIndexPos.Text);
+                //limit speed to +/-500 (safety; for protecting motors)
+                if (pos > 500) pos = 500;
+                if (pos < -500) pos = -500;
+                textSetCylIndexPos.Text = pos.ToString();
+                Program.graspCylPos[Program.CYL_INDEX] = pos;
+            }
+            catch (Exception err) { }
+            //get holdoff time
+            int holdoff;            
+            try
+            {
+                holdoff = int.Parse(textSetCylIndexHoldoff.Text);
+                //limit time to [0, 100] ms
+                if (holdoff > 100) holdoff = 100;
+                if (holdoff < 0) holdoff = 0;
+                textSetCylIndexHoldoff.Text = holdoff.ToString();
+                Program.graspCylHoldoff[Program.CYL_INDEX] = holdoff;
+            }
+            catch (Exception err) { }
+            Program.command = Program.SET_CYL_INDEX;
+        }
+        private void buttonSetCylIndex_MouseUp(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.NONE;
+        }
+
+        private void buttonReadCylIndex_MouseDown(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.GET_CYL_INDEX;
+        }
+        private void buttonReadCylIndex_MouseUp(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.NONE;
+        }
+
+        private void buttonSetPynchThumb_MouseDown(System.Object sender, System.EventArgs e)
+        {
+            //get rest (start) position
+            int rest;
+            try
+            {
+                rest = int.Parse(textSetPynchThumbRest.Text);
+                //limit speed to +/-500 (safety; for protecting motors)
+                if (rest > 500) rest = 500;
+                if (rest < 0) rest = 0;
+                textSetPynchThumbRest.Text = rest.ToString();
+                Program.graspPynchRest[Program.PYNCH_THUMB] = rest;
+            }
+            catch(Exception err) { }          
+            //get secondary (end) position
+            int pos;
+            try
+            {
+                pos = int.Parse(textSetPynchThumbPos.Text);
+                //limit speed to +/-500 (safety; for protecting motors)
+                if (pos > 500) pos = 500;
+                if (pos < 0) pos = 0;
+                textSetPynchThumbPos.Text = pos.ToString();
+                Program.graspPynchPos[Program.PYNCH_THUMB] = pos;
+            }
+            catch(Exception err) { }
+            //get holdoff time
+            int holdoff;
+            try
+            {
+                holdoff = int.Parse(textSetPynchThumbHoldoff.Text);
+                //limit time to [0, 100] ms
+                if (holdoff > 100) holdoff = 100;
+                if (holdoff < 0) holdoff = 0;
+                textSetPynchThumbHoldoff.Text = holdoff.ToString();
+                Program.graspPynchHoldoff[Program.PYNCH_THUMB] = holdoff;
+            }
+            catch (Exception err) { }
+            Program.command = Program.SET_PYNCH_THUMB;
+     
+        }
+        private void buttonSetPynchThumb_MouseUp(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.NONE;
+        }
+
+        private void buttonReadPynchThumb_MouseDown(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.GET_PYNCH_THUMB;
+        }
+        private void buttonReadPynchThumb_MouseUp(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.NONE;
+        }
+
+        private void buttonSetPynchMiddle_MouseDown(System.Object sender, System.EventArgs e)
+        {
+            //get rest (start) position
+            int rest;
+            try
+            {
+                rest = int.Parse(textSetPynchMiddleRest.Text);
+                //limit speed to +/-500 (safety; for protecting motors)
+                if (rest > 500) rest = 500;
+                if (rest < 0) rest = 0;
+                textSetPynchMiddleRest.Text = rest.ToString();
+                Program.graspPynchRest[Program.PYNCH_MIDDLE] = rest;
+            }
+            catch (Exception err) { }
+            //get secondary (end) position
+            int pos;
+            try
+            {
+                pos = int.Parse(textSetPynchMiddlePos.Text);
+                //limit speed to +/-500 (safety; for protecting motors)
+                if (pos > 500) pos = 500;
+                if (pos < 0) pos = 0;
+                textSetPynchMiddlePos.Text = pos.ToString();
+                Program.graspPynchPos[Program.PYNCH_MIDDLE] = pos;
+            }
+            catch (Exception err) { }
+            //get holdoff time
+            int holdoff;            
+            try
+            {
+                holdoff = int.Parse(textSetPynchMiddleHoldoff.Text);
+                //limit time to [0, 100] ms
+                if (holdoff > 100) holdoff = 100;
+                if (holdoff < 0) holdoff = 0;
+                textSetPynchMiddleHoldoff.Text = holdoff.ToString();
+                Program.graspPynchHoldoff[Program.PYNCH_MIDDLE] = holdoff;
+            }
+            catch (Exception err) { }
+            Program.command = Program.SET_PYNCH_MIDDLE;
+        }
+        private void buttonSetPynchMiddle_MouseUp(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.NONE;
+        }
+
+        private void buttonReadPynchMiddle_MouseDown(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.GET_PYNCH_MIDDLE;
+        }
+        private void buttonReadPynchMiddle_MouseUp(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.NONE;
+        }
+
+        private void buttonSetPynchIndex_MouseDown(System.Object sender, System.EventArgs e)
+        {
+            //get rest (start) position
+            int rest;
+            try
+            {
+                rest = int.Parse(textSetPynchIndexRest.Text);
+                //limit speed to +/-500 (safety; for protecting motors)
+                if (rest > 500) rest = 500;
+                if (rest < -500) rest = -500;
+                textSetPynchIndexRest.Text = rest.ToString();
+                Program.graspPynchRest[Program.PYNCH_INDEX] = rest;
+            }
+            catch (Exception err) { }
+            //get secondary (end) position
+            int pos;
+            try
+            {
+                pos = int.Parse(textSetPynchIndexPos.Text);
+                //limit speed to +/-500 (safety; for protecting motors)
+                if (pos > 500) pos = 500;
+                if (pos < -500) pos = -500;
+                textSetPynchIndexPos.Text = pos.ToString();
+                Program.graspPynchPos[Program.PYNCH_INDEX] = pos;
+            }
+            catch (Exception err) { }
+            //get holdoff time
+            int holdoff;            
+            try
+            {
+                holdoff = int.Parse(textSetPynchIndexHoldoff.Text);
+                //limit time to [0, 100] ms
+                if (holdoff > 100) holdoff = 100;
+                if (holdoff < 0) holdoff = 0;
+                textSetPynchIndexHoldoff.Text = holdoff.ToString();
+                Program.graspPynchHoldoff[Program.PYNCH_INDEX] = holdoff;
+            }
+            catch (Exception err) { }
+            Program.command = Program.SET_PYNCH_INDEX;
+        }
+        private void buttonSetPynchIndex_MouseUp(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.NONE;
+        }
+
+        private void buttonReadPynchIndex_MouseDown(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.GET_PYNCH_INDEX;
+        }
+        private void buttonReadPynchIndex_MouseUp(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.NONE;
+        }
+
         private void buttonSetLatThumb_MouseDown(System.Object sender, System.EventArgs e)
         {
             //get rest (start) position
@@ -560,6 +916,40 @@ namespace MyHAND_GUI
             Program.command = Program.AUTO_GRASP_OPEN;
         }
         private void buttonAutoGraspOpen_MouseUp(System.Object sender, System.EventArgs e)
+        {
+            Program.command = Program.NONE;
+        }
+
+        //AUTO: grasp setup
+        private void buttonGraspSetup_MouseDown(System.Object sender, System.EventArgs e)
+        {
+            int step;
+            try
+            {
+                step = int.Parse(textGraspStep.Text);
+                //limit step to [0, 100]
+                if (step > 100) step = 100;
+                if (step < 0) step = 0;
+                textGraspStep.Text = step.ToString();
+                Program.graspStep = step;
+            }
+            catch (Exception err) { }
+            short pwm;
+            try
+            {
+                pwm = short.Parse(textPwmMax.Text);
+            }
+            catch (Exception err) { pwm = 50; }
+            //limit pwm
+            if (pwm > 100) pwm = 100;
+            if (pwm < 0) pwm = 0;
+            textPwmMax.Text = pwm.ToString();
+
+            Program.graspType = graspType;
+            Program.graspMaxPWM = pwm;
+            Program.command = Program.SET_GRASP_SETUP;
+        }
+        private void buttonGraspSetup_MouseUp(System.Object sender, System.EventArgs e)
         {
             Program.command = Program.NONE;
         }

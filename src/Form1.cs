@@ -166,7 +166,7 @@ namespace MyHAND_GUI
             }
             catch (System.UnauthorizedAccessException)
             {
-
+                textComNum.Text = "NA";
             }
             catch (System.ArgumentOutOfRangeException)
             {
@@ -174,7 +174,7 @@ namespace MyHAND_GUI
             }
             catch (System.ArgumentException)
             {
-
+                textComNum.Text = "NA";
             }
             catch (System.InvalidOperationException)
             {
@@ -1538,8 +1538,21 @@ namespace MyHAND_GUI
             // " and still writes that single space to the port.
             if (Program.command != 0)
             {
-                textBox1.Text = command;
-                serialPort1.Write(command);
+                // A stalled or dropped link makes the write fail: the frame is not shown as sent
+                // and the command is still cleared below.
+                try
+                {
+                    serialPort1.Write(command);
+                    textBox1.Text = command;
+                }
+                catch (System.TimeoutException)
+                {
+
+                }
+                catch (System.IO.IOException)
+                {
+
+                }
             }
             // Clearing happens after sending, so a command set during this tick is not lost. A
             // command set again before the next tick replaces the earlier one, so only the last

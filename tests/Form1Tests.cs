@@ -48,6 +48,20 @@ namespace MyHAND_GUI.Tests
         }
 
         [Fact]
+        public void CommandQueuedAfterTheLinkDropsIsClearedWithoutCrashing()
+        {
+            using (Hand hand = new Hand())
+            {
+                Form1 form = hand.Open();
+                hand.Drop();
+                Program.command = Program.SET_ENABLES;
+                hand.Tick();
+                Assert.Equal(Program.NONE, Program.command);
+                Assert.NotEqual("@AA1000000000000*\r", Ui.Field<TextBox>(form, "textBox1").Text);
+            }
+        }
+
+        [Fact]
         public void ReceivedLinesFillReadbacksAndTheEcho()
         {
             using (Hand hand = new Hand())

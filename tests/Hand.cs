@@ -88,6 +88,13 @@ namespace MyHAND_GUI.Tests
             typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(port, new object[] { args });
         }
 
+        // The link drops: the hand side of the pty goes away.
+        public void Drop()
+        {
+            socat.Kill();
+            socat.WaitForExit();
+        }
+
         public void Dispose()
         {
             if (form1 != null)
@@ -95,8 +102,7 @@ namespace MyHAND_GUI.Tests
                 if (Ui.Field<SerialPort>(form1, "serialPort1").IsOpen) Ui.Call(form1, "buttonCloseCom_Click");
                 form1.Dispose();
             }
-            socat.Kill();
-            socat.WaitForExit();
+            if (!socat.HasExited) Drop();
             Environment.CurrentDirectory = oldDir;
             Directory.Delete(dir, true);
         }

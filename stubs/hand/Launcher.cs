@@ -17,11 +17,18 @@ static class Launcher
             foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
             {
                 SerialPort port = field.GetValue(form) as SerialPort;
-                if (port == null || !port.IsOpen || port.BytesToRead == 0) continue;
+                if (port == null || !port.IsOpen || BytesWaiting(port) == 0) continue;
                 object args = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { SerialData.Chars }, null);
                 typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(port, new object[] { args });
             }
         }
+    }
+
+    // A line whose hand side has gone away raises nothing, as with a real driver.
+    static int BytesWaiting(SerialPort port)
+    {
+        try { return port.BytesToRead; }
+        catch (System.IO.IOException) { return 0; }
     }
 
     [STAThread]

@@ -241,6 +241,9 @@ namespace MyHAND_GUI
         }
         private void timer1_Tick(object sender, EventArgs e)
         {
+            // Sends at most one queued command per 50 ms tick. Other forms set
+            // Program.command and the target fields. This tick clamps the targets, builds
+            // one fixed-width frame and clears the command to 0.
             // Every frame is '@', a command code, a payload padded to a fixed length, '*' and CR.
             // For example, "@AE" plus 13 zeros plus "*" gives 17 characters before the CR. The
             // receiver relies on this width, so new commands must keep it.
@@ -1200,9 +1203,6 @@ namespace MyHAND_GUI
                     if (tempAbs >= 100) bu1 = bu1 + tempAbs.ToString();
                     if (Program.graspLatPos[2] < 0) bv1 = "-";
                     else bv1 = "+";
-                    // Sends at most one queued command per 50 ms tick. Other forms set
-                    // Program.command and the target fields. This tick clamps the targets, builds
-                    // one fixed-width frame and clears the command to 0.
                     tempAbs = Math.Abs(Program.graspLatPos[2]);
                     if (tempAbs < 10) bv1 = bv1 + "00" + tempAbs.ToString();
                     if (tempAbs >= 10 && tempAbs < 100) bv1 = bv1 + "0" + tempAbs.ToString();

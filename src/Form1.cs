@@ -279,7 +279,6 @@ namespace MyHAND_GUI
             string q2="";
             string r1="";
             string r2="";
-            string s24="";
             string t1="";
             string u1="";
             string v1="";
@@ -544,8 +543,7 @@ namespace MyHAND_GUI
                     else s1 = "0";
                     if ((Program.startUpWord & (1 << 1)) == (1 << 1)) s1 = "1" + s1;
                     else s1 = "0" + s1;
-                    s24 = s1;
-                    command = "@SB00000000000" + s24 + "*" + (char)13;
+                    command = "@SB00000000000" + s1 + "*" + (char)13;
                     break;
                 case SET_SOFT_GENERAL_CLOSE:
                     command = "@Sb0000000000000*" + (char)13;
